@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class NPCAnimation : MonoBehaviour {
+
+	public void turnOnAnimator () {
+		enabled = true;
+	}
+}
