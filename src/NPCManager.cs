@@ -12,24 +12,24 @@ public class NPCManager : MonoBehaviour {
 
 		// Only creatures whose colliders lie within 150 units of the player at start are switched
 		// on; anything farther away keeps its initial state.
-		Collider[] detetedColliders = Physics.OverlapSphere (player.transform.position, detectionSphereRadius);
+		Collider[] detectedColliders = Physics.OverlapSphere (player.transform.position, detectionSphereRadius);
 
-		for (int i = 0; i < detetedColliders.Length; i ++) {
+		for (int i = 0; i < detectedColliders.Length; i ++) {
 
 			// Colliders without an NPC component, such as terrain, are skipped.
-			if (detetedColliders[i].GetComponent<NPC>()) {
+			if (detectedColliders[i].GetComponent<NPC>()) {
 
-				detetedColliders[i].GetComponent<NPC>().setActiveStatus(true);
+				detectedColliders[i].GetComponent<NPC>().setActiveStatus(true);
 
 				// don't start the fish animation
-				if (detetedColliders[i].name.Contains(tropicalFishGroup)) {
+				if (detectedColliders[i].name.Contains(tropicalFishGroup)) {
 
 					
 				}else{
 
 					// Tropical fish groups are matched by name substring, so renaming them makes
 					// them animate too.
-					detetedColliders[i].GetComponent<NPC>().getNPCAnimation().turnOnAnimator();
+					detectedColliders[i].GetComponent<NPC>().getNPCAnimation().turnOnAnimator();
 
 				}
 
